@@ -2090,9 +2090,7 @@ namespace loamdloin_
             catch (Exception h)
             {
 
-                // This part records its failures under the PreProcess1 label and ILBO0011, not
-                // under PreProcess2 and ILBO0012.
-                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", h.Message);
+                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", h.Message);
                 throw new Exception(h.Message, h);
             }
 
@@ -2111,7 +2109,7 @@ namespace loamdloin_
             catch (Exception h)
             {
 
-                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", h.Message);
+                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", h.Message);
                 throw new Exception(h.Message, h);
             }
 
@@ -2262,7 +2260,7 @@ namespace loamdloin_
             catch (Exception h)
             {
 
-                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", h.Message);
+                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", h.Message);
                 throw new Exception(h.Message, h);
             }
 
@@ -2281,7 +2279,7 @@ namespace loamdloin_
             catch (Exception h)
             {
 
-                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", h.Message);
+                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", h.Message);
                 throw new Exception(h.Message, h);
             }
 

@@ -808,7 +808,7 @@ namespace loamdloin_
             }
             catch (Exception exx)
             {
-                FillMessageObject("loamdloinpnlty : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("loamdloinpnlty : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -863,7 +863,7 @@ namespace loamdloin_
             }
             catch (Exception exx)
             {
-                FillMessageObject("loamdloinpnlty : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("loamdloinpnlty : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1825,7 +1825,7 @@ namespace loamdloin_
             }
             catch (Exception exx)
             {
-                FillMessageObject("loamdloinpnlty : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("loamdloinpnlty : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1873,7 +1873,7 @@ namespace loamdloin_
             }
             catch (Exception exx)
             {
-                FillMessageObject("loamdloinpnlty : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("loamdloinpnlty : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

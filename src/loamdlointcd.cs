@@ -1277,7 +1277,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message.ToString());
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1289,7 +1289,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message.ToString());
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1377,7 +1377,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message.ToString());
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1389,7 +1389,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message.ToString());
 				throw new Exception(e.Message, e);
 			}
 		}
