@@ -30,7 +30,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
 				// The rethrow keeps the original message and attaches the caught exception as the
 				// inner exception, so the stack trace of the first failure survives. The session
 				// message is written before the rethrow, so the user sees it even if an outer
@@ -46,7 +46,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -57,7 +57,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -68,7 +68,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -80,7 +80,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -98,7 +98,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -112,7 +112,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -124,7 +124,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -136,7 +136,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -148,7 +148,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -159,7 +159,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -173,9 +173,7 @@ namespace loamdloin_
 			{
 				// The message text is built by concatenating the pieces in order, giving the same
 				// shape as the other hooks: prefix, tab name, then the node's outer XML.
-				string[] sPara = { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-				string aa = String.Concat(sPara);
-				FillMessageObject(aa, "ILBO0016", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -188,7 +186,7 @@ namespace loamdloin_
 
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -203,7 +201,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -215,7 +213,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -230,7 +228,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message.ToString());
+				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -343,7 +341,7 @@ namespace loamdloin_
 			{
 				// The InitializeControls hooks all share code ILBO0001 and the same method label,
 				// so a message does not show whether _Start, _End or _ErrHdlr raised it.
-				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message.ToString());
+				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -354,7 +352,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message.ToString());
+				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -366,7 +364,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message.ToString());
+				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -377,7 +375,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message.ToString());
+				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -393,7 +391,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message.ToString());
+				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -404,7 +402,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message.ToString());
+				FillMessageObject("loamdlointcd : InitializeControls()", "ILBO0001", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -416,7 +414,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message.ToString());
+				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -427,7 +425,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message.ToString());
+				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -439,7 +437,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message.ToString());
+				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -450,7 +448,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message.ToString());
+				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -462,7 +460,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message.ToString());
+				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -473,7 +471,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message.ToString());
+				FillMessageObject("loamdlointcd : ResetControls()", "ILBO0002", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -485,7 +483,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message.ToString());
+				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -496,7 +494,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message.ToString());
+				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -508,7 +506,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message.ToString());
+				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -519,7 +517,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message.ToString());
+				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -531,7 +529,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message.ToString());
+				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -542,7 +540,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message.ToString());
+				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -554,7 +552,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message.ToString());
+				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -565,7 +563,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message.ToString());
+				FillMessageObject("loamdlointcd : AddViewInfo()", "ILBO0003", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -581,7 +579,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -593,7 +591,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -606,7 +604,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -618,7 +616,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -631,7 +629,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -643,7 +641,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -659,7 +657,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -671,7 +669,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -684,7 +682,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -696,7 +694,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -709,7 +707,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -721,7 +719,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -737,7 +735,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -749,7 +747,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -762,7 +760,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -774,7 +772,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -787,7 +785,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -799,7 +797,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -811,7 +809,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -822,7 +820,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -834,7 +832,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -845,7 +843,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -857,7 +855,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -868,7 +866,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -881,7 +879,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -893,7 +891,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -913,7 +911,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -926,7 +924,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -940,7 +938,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -953,7 +951,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -967,7 +965,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -980,7 +978,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -997,7 +995,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -1010,7 +1008,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -1023,7 +1021,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -1036,7 +1034,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -1053,7 +1051,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -1066,7 +1064,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
 				return false;
 			}
 		}
@@ -1080,7 +1078,7 @@ namespace loamdloin_
 			{
 				// The message embeds the node's full outer XML, so its length grows with the
 				// screen data being updated.
-				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message.ToString());
+				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1091,7 +1089,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message.ToString());
+				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1102,7 +1100,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message.ToString());
+				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1113,7 +1111,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message.ToString());
+				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1125,7 +1123,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message.ToString());
+				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1136,7 +1134,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message.ToString());
+				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1148,7 +1146,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message.ToString());
+				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1159,7 +1157,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message.ToString());
+				FillMessageObject("loamdlointcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1177,7 +1175,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1189,7 +1187,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1202,7 +1200,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1214,7 +1212,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1227,7 +1225,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1239,7 +1237,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess1()", "ILBO0011", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1252,7 +1250,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1264,7 +1262,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1277,7 +1275,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1289,7 +1287,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1302,7 +1300,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1314,7 +1312,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1327,7 +1325,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1339,7 +1337,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1352,7 +1350,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1364,7 +1362,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1377,7 +1375,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1389,7 +1387,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1402,7 +1400,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1414,7 +1412,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1427,7 +1425,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1439,7 +1437,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message.ToString());
+				FillMessageObject("loamdlointcd : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1454,7 +1452,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1466,7 +1464,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1479,7 +1477,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1491,7 +1489,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1504,7 +1502,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1516,7 +1514,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1529,7 +1527,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1541,7 +1539,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1553,7 +1551,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1564,7 +1562,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1576,7 +1574,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1587,7 +1585,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message.ToString());
+				FillMessageObject("loamdlointcd : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1599,7 +1597,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1610,7 +1608,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1622,7 +1620,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1633,7 +1631,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1645,7 +1643,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1656,7 +1654,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1672,7 +1670,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1683,7 +1681,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1695,7 +1693,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1712,7 +1710,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1725,7 +1723,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1737,7 +1735,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message.ToString());
+				FillMessageObject("loamdlointcd : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1754,7 +1752,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message.ToString());
+				FillMessageObject("loamdlointcd : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1766,7 +1764,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message.ToString());
+				FillMessageObject("loamdlointcd : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1779,7 +1777,7 @@ namespace loamdloin_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("loamdlointcd : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message.ToString());
+				FillMessageObject("loamdlointcd : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
