@@ -61,8 +61,7 @@ namespace loamdloin_
 
             try
             {
-                String ResultValue = "";
-                return ResultValue;
+                return "";
             }
 
             catch (Exception h)
@@ -328,7 +327,7 @@ namespace loamdloin_
 
             try
             {
-                return ("");
+                return "";
 
 
             }
@@ -1071,8 +1070,7 @@ namespace loamdloin_
             try
             {
 
-                String ResultValue = "";
-                return ResultValue;
+                return "";
             }
 
 
@@ -1090,8 +1088,7 @@ namespace loamdloin_
             try
             {
 
-                String ResultValue = "";
-                return ResultValue;
+                return "";
             }
 
 
@@ -1112,8 +1109,7 @@ namespace loamdloin_
             try
             {
 
-                String ResultValue = "";
-                return ResultValue;
+                return "";
             }
 
 
@@ -1132,8 +1128,7 @@ namespace loamdloin_
             try
             {
 
-                String ResultValue = "";
-                return ResultValue;
+                return "";
             }
 
 
@@ -1155,8 +1150,7 @@ namespace loamdloin_
             try
             {
 
-                String ResultValue = "";
-                return ResultValue;
+                return "";
             }
             catch (Exception h)
             {
@@ -1175,8 +1169,7 @@ namespace loamdloin_
             try
             {
 
-                String ResultValue = "";
-                return ResultValue;
+                return "";
             }
             catch (Exception h)
             {
@@ -2807,7 +2800,7 @@ namespace loamdloin_
 
             try
             {
-                return ("");
+                return "";
 
 
             }
@@ -2830,7 +2823,7 @@ namespace loamdloin_
 
             try
             {
-                return ("");
+                return "";
 
 
             }
@@ -2855,7 +2848,7 @@ namespace loamdloin_
             try
             {
 
-                return ("");
+                return "";
             }
             catch (Exception h)
             {

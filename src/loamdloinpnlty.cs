@@ -53,9 +53,7 @@ namespace loamdloin_
             {        
                 // The empty value is what the caller receives for every link, data item and
                 // instance.
-                string sVal = "";               
-
-                return sVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -474,9 +472,7 @@ namespace loamdloin_
         {
             try
             {
-                string sVal = "";
-
-                return sVal;
+                return "";
             }
             catch (Exception exx)
             {
