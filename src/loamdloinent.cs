@@ -36,14 +36,14 @@ namespace loamdloin_
                 return default(IControl);
             }
 
-            catch (Exception h)
+            catch (Exception e)
             {
                 // Each hook group has its own fixed error number, ILBO0001 to ILBO0019, shared by
                 // the wrapper and all of its parts. The wrapper methods label the source as
                 // "ep_ui_prf" and the parts use the class name, so both labels can appear in the
                 // message list.
-                FillMessageObject("ep_ui_prf : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -64,10 +64,10 @@ namespace loamdloin_
                 return "";
             }
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -84,10 +84,10 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -103,14 +103,14 @@ namespace loamdloin_
             try
             {
             }
-            catch (Exception h)
+            catch (Exception e)
             {
                 // Building this message reads nodeScreenInfo.OuterXml, so a null nodeScreenInfo
                 // throws a NullReferenceException here, inside the catch block, and that exception
                 // replaces the one being reported. The same holds wherever OuterXml appears in a
                 // message.
-                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -129,10 +129,10 @@ namespace loamdloin_
                 return default(IGlobalVariable);
             }
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")", "ILBO0008", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")", "ILBO0008", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -155,10 +155,10 @@ namespace loamdloin_
                 return true;
             }
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -177,10 +177,10 @@ namespace loamdloin_
                 return 1;
             }
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
         #endregion
@@ -197,11 +197,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -219,11 +219,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -241,11 +241,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -264,10 +264,10 @@ namespace loamdloin_
 
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -284,10 +284,10 @@ namespace loamdloin_
             try
             {
             }
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -307,11 +307,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -332,12 +332,12 @@ namespace loamdloin_
 
             }
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
 
-                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -355,13 +355,13 @@ namespace loamdloin_
 
             }
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
                 // sContextValue is joined into the text as an object; a null value adds nothing,
                 // so the message ends with "sContextValue = )".
-                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -381,11 +381,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
         }
 
@@ -410,10 +410,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                throw new Exception(h.Message, h);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -428,10 +428,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                throw new Exception(h.Message, h);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -447,10 +447,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                throw new Exception(h.Message, h);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -466,10 +466,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                throw new Exception(h.Message, h);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -487,10 +487,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                throw new Exception(h.Message, h);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -506,10 +506,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                throw new Exception(h.Message, h);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -527,10 +527,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                throw new Exception(h.Message, h);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -546,10 +546,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                throw new Exception(h.Message, h);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -571,10 +571,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -586,10 +586,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -604,10 +604,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -620,10 +620,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -641,11 +641,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -658,11 +658,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : InitializeControls()", "ILBO0001", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -684,10 +684,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -699,10 +699,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -717,10 +717,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -733,10 +733,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -751,11 +751,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -769,11 +769,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : ResetControls()", "ILBO0002", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -795,10 +795,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -810,10 +810,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -827,11 +827,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -845,11 +845,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -865,11 +865,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -883,11 +883,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -903,11 +903,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -921,11 +921,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : AddViewInfo()", "ILBO0003", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -949,10 +949,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -967,10 +967,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -988,10 +988,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1007,10 +1007,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1027,11 +1027,11 @@ namespace loamdloin_
 
                 return default(IControl);
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1046,11 +1046,11 @@ namespace loamdloin_
 
                 return default(IControl);
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1074,10 +1074,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1092,10 +1092,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1113,10 +1113,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1132,10 +1132,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1152,11 +1152,11 @@ namespace loamdloin_
 
                 return "";
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1171,11 +1171,11 @@ namespace loamdloin_
 
                 return "";
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1199,10 +1199,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1217,10 +1217,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1238,10 +1238,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1257,10 +1257,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1277,11 +1277,11 @@ namespace loamdloin_
 
                 return 1;
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1296,11 +1296,11 @@ namespace loamdloin_
 
                 return 1;
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1322,10 +1322,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -1337,10 +1337,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -1355,10 +1355,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -1371,10 +1371,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -1389,11 +1389,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1407,11 +1407,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1435,10 +1435,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")", "ILBO0008", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")", "ILBO0008", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1453,10 +1453,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")", "ILBO0008", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")", "ILBO0008", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1486,9 +1486,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1505,9 +1505,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1529,9 +1529,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1551,9 +1551,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1575,9 +1575,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1596,9 +1596,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1623,9 +1623,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1644,9 +1644,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1667,9 +1667,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1688,9 +1688,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1712,9 +1712,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1734,9 +1734,9 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", h.Message);
+                FillMessageObject("loamdloinent : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", e.Message);
                 return false;
             }
 
@@ -1759,10 +1759,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1775,10 +1775,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1792,11 +1792,11 @@ namespace loamdloin_
             try
             {
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1808,11 +1808,11 @@ namespace loamdloin_
             try
             {
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1828,10 +1828,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1845,10 +1845,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1865,11 +1865,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1884,11 +1884,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1911,11 +1911,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1929,11 +1929,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1951,11 +1951,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1971,11 +1971,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -1993,11 +1993,11 @@ namespace loamdloin_
 
                 return true;
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2013,11 +2013,11 @@ namespace loamdloin_
 
                 return true;
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess1()", "ILBO0011", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2040,11 +2040,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2058,11 +2058,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2080,11 +2080,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2099,11 +2099,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2121,11 +2121,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2141,11 +2141,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2163,11 +2163,11 @@ namespace loamdloin_
 
                 return true;
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2183,11 +2183,11 @@ namespace loamdloin_
 
                 return true;
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess2()", "ILBO0012", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2210,11 +2210,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2228,11 +2228,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2250,11 +2250,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2269,11 +2269,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2291,11 +2291,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2311,11 +2311,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2333,11 +2333,11 @@ namespace loamdloin_
 
                 return true;
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2353,11 +2353,11 @@ namespace loamdloin_
 
                 return true;
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : PreProcess3()", "ILBO0013", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2381,10 +2381,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2399,10 +2399,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2420,10 +2420,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2439,10 +2439,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2459,11 +2459,11 @@ namespace loamdloin_
 
                 return default(Object);
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2478,11 +2478,11 @@ namespace loamdloin_
 
                 return default(Object);
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2504,10 +2504,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -2519,10 +2519,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -2537,10 +2537,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -2553,10 +2553,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
 
         }
@@ -2571,11 +2571,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2589,11 +2589,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2614,10 +2614,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2630,10 +2630,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2649,10 +2649,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2666,10 +2666,10 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
-                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2686,11 +2686,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2705,11 +2705,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2735,11 +2735,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2755,11 +2755,11 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2776,11 +2776,11 @@ namespace loamdloin_
             {
 
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2805,12 +2805,12 @@ namespace loamdloin_
 
             }
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
 
-                FillMessageObject("loamdloinent : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2828,12 +2828,12 @@ namespace loamdloin_
 
             }
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
 
-                FillMessageObject("loamdloinent : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2850,11 +2850,11 @@ namespace loamdloin_
 
                 return "";
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
-                FillMessageObject("loamdloinent : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2881,12 +2881,12 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
 
-                FillMessageObject("loamdloinent : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2903,12 +2903,12 @@ namespace loamdloin_
             }
 
 
-            catch (Exception h)
+            catch (Exception e)
             {
 
 
-                FillMessageObject("loamdloinent : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
@@ -2925,12 +2925,12 @@ namespace loamdloin_
             {
                 return true;
             }
-            catch (Exception h)
+            catch (Exception e)
             {
 
 
-                FillMessageObject("loamdloinent : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", h.Message);
-                throw new Exception(h.Message, h);
+                FillMessageObject("loamdloinent : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", e.Message);
+                throw new Exception(e.Message, e);
             }
 
 
