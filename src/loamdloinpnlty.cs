@@ -1143,9 +1143,9 @@ namespace loamdloin_
         /// <summary>
         /// Fills the message object.
         /// </summary>
-        /// <param name="sMethod">The s method.</param>
-        /// <param name="sErrNumber">The s err number.</param>
-        /// <param name="sErrMessage">The s err message.</param>
+        /// <param name="sMethod">The method text that names where the error came from.</param>
+        /// <param name="sErrNumber">The error number, ILBO0001 to ILBO0019.</param>
+        /// <param name="sErrMessage">The message of the caught exception.</param>
         public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
         {
             // Any failure while recording is swallowed on purpose, so recording an error never
